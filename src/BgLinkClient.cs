@@ -297,6 +297,7 @@ namespace BgLink2APIInternal
                     if (!this.continuePollingBankID(collectResponse.Response.ProgressStatus))
                     {
                         log.Trace("Login failed");
+                        OnCloseBankIDStatusEvent(EventArgs.Empty);
                         this.loggedOn = false;
                         break;
                     }
@@ -304,6 +305,7 @@ namespace BgLink2APIInternal
                     if (this.isBankIDProgressCompleted(collectResponse.Response.ProgressStatus))
                     {
                         log.Trace("Login OK");
+                        OnCloseBankIDStatusEvent(EventArgs.Empty);
                         this.loggedOn = true;
                         break;
                     }

@@ -31,8 +31,10 @@ namespace BgLink2APIInternal.Tests
         {
             BgLinkClient client = NewClient();
             bool shown = false;
+            bool closed = false;
             List<BankIDStatusEventArgs> statuses = new List<BankIDStatusEventArgs>();
             client.ShowBankIDStatusEvent += (sender, e) => shown = true;
+            client.CloseBankIDStatusEvent += (sender, e) => closed = true;
             client.BankIDStatusEvent += (sender, e) => statuses.Add(e);
 
             Assert.Equal(StatusCodeType.ACK, client.Logon("197001011234", true).Context.StatusCode);
@@ -40,6 +42,7 @@ namespace BgLink2APIInternal.Tests
 
             Assert.True(client.LoggedOn);
             Assert.True(shown);
+            Assert.True(closed);
             Assert.Contains(statuses, e => e.QrCode != "");
             Assert.Equal("ProgressStatusType_COMPLETE", statuses.Last().BankIDStatus);
         }
