@@ -484,26 +484,26 @@ namespace BgLink2APIInternal
         {
             log.Trace("BgLinkClient::UploadFile() - Start uploadFile process");
 
-            /*if we don't have any code then we get the first one (that is the correct one)*/
-            if (rutinKod == null || rutinKod.Length == 0)
-            {
-                log.Trace("Identify file type");
-                FileStat fileStat = new FileStat();
-                fileStat.ScanFile(fileName);
-
-                rutinKod = fileStat.FirstType;
-            }
-
-            UploadFileRequest request = new UploadFileRequest();
-            request.Context = this.CreateRequestContext(this.sessionId);
-            request.Request = new UploadFileRequestType();
-            request.Request.File = this.CreateFileUploadObject(fileName, customerNr, nrOfSigners, rutinKod, isTest, attestFile);
-
             UploadFileResponse response = null;
 
             /*Do regular request*/
             try
             {
+                /*if we don't have any code then we get the first one (that is the correct one)*/
+                if (rutinKod == null || rutinKod.Length == 0)
+                {
+                    log.Trace("Identify file type");
+                    FileStat fileStat = new FileStat();
+                    fileStat.ScanFile(fileName);
+
+                    rutinKod = fileStat.FirstType;
+                }
+
+                UploadFileRequest request = new UploadFileRequest();
+                request.Context = this.CreateRequestContext(this.sessionId);
+                request.Request = new UploadFileRequestType();
+                request.Request.File = this.CreateFileUploadObject(fileName, customerNr, nrOfSigners, rutinKod, isTest, attestFile);
+
                 response = this.client.UploadFile(request);
 
                 // The request holds the whole Base64 payload, so it is released as soon as the
@@ -544,9 +544,8 @@ namespace BgLink2APIInternal
             byte[] fBytes = null;
             try
             {
-                // A file that cannot be read is only logged; fBytes stays null, and
-                // Convert.ToBase64String below then throws ArgumentNullException out of
-                // UploadFile.
+                // A file that cannot be read is logged and its error passed on, so that UploadFile
+                // answers it with a NACK.
                 fBytes = File.ReadAllBytes(fileName);
                 // Only up to 100 bytes, decoded as ISO-8859-1, are logged; for example a 40-byte
                 // file logs all 40 characters.
@@ -555,6 +554,7 @@ namespace BgLink2APIInternal
             catch (Exception e)
             {
                 log.Trace("Failed to open file: " + fileName + " \r\n" + e.StackTrace);
+                throw;
             }
             log.Trace("Files first 100 characters: " + fileFirs100Chars);
 
@@ -1007,8 +1007,8 @@ namespace BgLink2APIInternal
         {
             rutinKod = ValidateProductCode(rutinKod);
 
-            // ToUpper throws on null, for example when the scan finds no type; that exception then
-            // escapes UploadFile before its try block.
+            // ToUpper throws on null, for example when the scan finds no type; UploadFile answers
+            // that exception with a NACK.
             log.Trace("Product type: " + rutinKod.ToUpper());
 
             // Matching is case-insensitive, and AG is treated as an alias for AGN. Any

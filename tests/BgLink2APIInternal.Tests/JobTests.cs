@@ -95,6 +95,10 @@ namespace BgLink2APIInternal.Tests
             Assert.Equal("ProgressStatusType.COMPLETE", response.Response.ProgressStatus);
             Assert.True(closed);
             Assert.Equal(ProductType.LB, Listed(client, fileName).Product);
+
+            UploadFileResponse missing = client.UploadFile(fileName + ".missing", "123456", 1, "LB", false, true);
+            Assert.Equal(StatusCodeType.NACK, missing.Context.StatusCode);
+            Assert.Contains(fileName + ".missing", missing.Context.Fault.ErrorMessage);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using BgLink2APIInternal.BgLinkService;
 using BgLinkServer;
 using Xunit;
@@ -40,6 +41,10 @@ namespace BgLink2APIInternal.Tests
             UploadFileResponse unknown = client.UploadFile(WriteLbFile(), "123456", 1, "XX", false, false);
             Assert.Equal(StatusCodeType.NACK, unknown.Context.StatusCode);
             Assert.Equal("ProductNotAllowed", unknown.Context.Fault.ErrorCode);
+
+            string unrecognised = Path.GetTempFileName();
+            File.WriteAllText(unrecognised, "Not a payment file\r\n");
+            Assert.Equal(StatusCodeType.NACK, client.UploadFile(unrecognised, "123456", 1, "", false, false).Context.StatusCode);
         }
 
         [Fact]
