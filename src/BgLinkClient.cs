@@ -31,7 +31,7 @@ namespace BgLink2APIInternal
         private static int GET_QR_CODE_WAIT_TIMEOUT = 1000;
 
         /*The amount of seconds to wait when logging on*/
-        private static int MAX_WAIT_ON_LOGON_SECONDS = 15000;
+        private static int MAX_WAIT_ON_LOGON_SECONDS = 180;
 
         private static string ENCODING = "ISO-8859-1";
 
@@ -237,8 +237,8 @@ namespace BgLink2APIInternal
 
             CollectLogonResponse collectResponse = null;
 
-            // This counts loop passes, not seconds. Each pass sleeps GET_QR_CODE_WAIT_TIMEOUT
-            // (1000 ms), so the 15000 limit works out to about 15000 seconds.
+            // This counts loop passes; each pass sleeps GET_QR_CODE_WAIT_TIMEOUT (1000 ms), so a
+            // pass is about a second.
             int waitingTimeInSeconds = 0;
             string bankIdStatus = "";
 
@@ -587,8 +587,10 @@ namespace BgLink2APIInternal
         public CollectUploadResponse WaitForUploadFileToComplete()
         {
             // Each pass sleeps COLLECT_LOGON_WAIT_TIMEOUT (2000 ms), and collect runs on every
-            // other pass, so the server is polled about every four seconds.
+            // other pass, so the server is polled about every four seconds. The counter counts
+            // passes, so the limit in seconds is turned into passes.
             int waitingTimeInSeconds = 0;
+            int maxWaitPasses = MAX_WAIT_ON_LOGON_SECONDS * 1000 / COLLECT_LOGON_WAIT_TIMEOUT;
             string bankIdStatus = "";
 
             CollectUploadResponse collectResponse = null;
@@ -640,13 +642,13 @@ namespace BgLink2APIInternal
                 System.Threading.Thread.Sleep(COLLECT_LOGON_WAIT_TIMEOUT);
                 waitingTimeInSeconds++;
             }
-            while (waitingTimeInSeconds <= MAX_WAIT_ON_LOGON_SECONDS);
+            while (waitingTimeInSeconds <= maxWaitPasses);
 
             // The loop condition allows a last pass at the limit, so timing out leaves the counter
-            // one past MAX_WAIT_ON_LOGON_SECONDS.
-            if (waitingTimeInSeconds > MAX_WAIT_ON_LOGON_SECONDS)
+            // one past maxWaitPasses.
+            if (waitingTimeInSeconds > maxWaitPasses)
             {
-                log.Trace("Upload timed out after " + waitingTimeInSeconds + "seconds, cancel upload");
+                log.Trace("Upload timed out after " + waitingTimeInSeconds * COLLECT_LOGON_WAIT_TIMEOUT / 1000 + "seconds, cancel upload");
                 this.loggedOn = false;
             }
 

@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 using BgLink2APIInternal.BgLinkService;
 using BgLinkServer;
 using Xunit;
@@ -60,6 +63,37 @@ namespace BgLink2APIInternal.Tests
 
                 Assert.Equal("ProgressStatusType.NO_CLIENT_MOBILE", response.Response.ProgressStatus);
                 Assert.False(client.LoggedOn);
+            }
+            finally
+            {
+                StandInService.FinalProgressStatus = "ProgressStatusType.COMPLETE";
+            }
+        }
+
+        [Fact]
+        public async Task UnansweredBankIdOrdersTimeOutAfterThreeMinutes()
+        {
+            BgLinkClient uploader = LoggedOnClient();
+            BgLinkClient signer = LoggedOnClient();
+            string fileName = WriteLbFile();
+            signer.UploadFile(fileName, "123456", 1, "LB", false, false);
+            long fileId = Listed(signer, fileName).FileId;
+            BgLinkClient logon = NewClient();
+            StandInService.FinalProgressStatus = "ProgressStatusType.OUTSTANDING_TRANSACTION_MOBILE";
+            try
+            {
+                Stopwatch watch = Stopwatch.StartNew();
+                Task[] waits =
+                {
+                    Task.Run(() => { logon.Logon("", true); logon.WaitForLogonToComplete(); }),
+                    Task.Run(() => { uploader.UploadFile(WriteLbFile(), "123456", 1, "LB", false, true); uploader.WaitForUploadFileToComplete(); }),
+                    Task.Run(() => { signer.SignFile(fileId); signer.WaitForSignToComplete(); }),
+                };
+
+                Task all = Task.WhenAll(waits);
+                Assert.Same(all, await Task.WhenAny(all, Task.Delay(TimeSpan.FromMinutes(4))));
+                Assert.InRange(watch.Elapsed.TotalSeconds, 180, 240);
+                Assert.False(logon.LoggedOn || uploader.LoggedOn || signer.LoggedOn);
             }
             finally
             {
