@@ -150,6 +150,8 @@ namespace BgLink2APIInternal
         {
 
             this.useMobileBankID = useMobileBankID;
+            // A cancel left from an earlier operation must not end this logon's wait.
+            this.cancelOperation = false;
 
             RequestContext reqCtx = CreateRequestContext("");
 
@@ -394,7 +396,7 @@ namespace BgLink2APIInternal
             this.log.Trace("Cancel current operation and fetch of QR code");
 
             // The flag is set before the server call, so a polling loop that checks it next will
-            // call this method again.
+            // call this method again. The next Logon clears it.
             this.cancelOperation = true;
 
             CollectLogonRequest request = new CollectLogonRequest();
